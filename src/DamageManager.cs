@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class DamageManager : MonoBehaviour {
+	public int HP=100;
+	public bool NoPause;
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class GameManager : MonoBehaviour {
+	public int Killed,Score;
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class ModernIndicator : MonoBehaviour {
+	public bool Show=true;
+}

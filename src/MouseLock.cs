@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class MouseLock : MonoBehaviour {
+	public static bool MouseLocked;
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class PlayerController : MonoBehaviour {
+	public bool Active=true;
+}
