@@ -4,7 +4,7 @@ using UnityEngine;
 public static class Program {
 	public static GameUI Scene(){
 		GameObject.Scene.Clear();
-		Time.timeScale=1;
+		Time.time=0;Time.timeScale=1;
 		Localization.language="English";
 		var p=new GameObject();
 		p.AddComponent<PlayerController>();
